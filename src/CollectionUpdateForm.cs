@@ -165,6 +165,11 @@ namespace brivaVik
         }
 
 
+        // PLACEHOLDER until the register reader is written.
+        private int GetLastUsedRow(string file) { return 0; }
+
+        private void ReadExcel(bool isWB) { }
+
         #endregion
     }
 }

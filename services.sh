@@ -1,0 +1,20 @@
+#!/bin/bash
+# Starts what the program needs on this machine: a throwaway PostgreSQL 15 cluster on
+# 127.0.0.1:55432 (user postgres, database brivavik) loaded with db/schema.sql and db/data.sql.
+set -e
+cd "$(dirname "$0")"
+PGBIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
+PGDIR=${BRIVAVIK_PGDATA:-/tmp/brivavik-pg}
+PORT=55432
+as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
+
+if [ -f "$PGDIR/postmaster.pid" ]; then as_pg "$PGBIN/pg_ctl" -D "$PGDIR" -m fast stop >/dev/null || true; fi
+rm -rf "$PGDIR"; mkdir -p "$PGDIR"
+[ "$(id -u)" = 0 ] && chown postgres "$PGDIR"
+as_pg "$PGBIN/initdb" -D "$PGDIR" -U postgres --auth=trust -E UTF8 >/dev/null
+as_pg "$PGBIN/pg_ctl" -D "$PGDIR" -o "-c listen_addresses=127.0.0.1 -p $PORT -k /tmp" -l "$PGDIR/server.log" -w start >/dev/null
+psql -q -h 127.0.0.1 -p $PORT -U postgres -c "CREATE DATABASE brivavik" >/dev/null
+for f in db/schema.sql db/data.sql; do
+  [ -f "$f" ] && psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p $PORT -U postgres -d brivavik -f "$f" >/dev/null
+done
+echo "PostgreSQL ready on 127.0.0.1:$PORT"

@@ -1,0 +1,9 @@
+using Xunit;
+namespace brivaVik.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void Builds() { Assert.NotNull(typeof(brivaVik.MDIForm)); }
+    }
+}
