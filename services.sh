@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")"
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 PGDIR=${BRIVAVIK_PGDATA:-/tmp/brivavik-pg}
-PORT=55432
+PORT=${BRIVAVIK_PGPORT:-55432}
 as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 
 if [ -f "$PGDIR/postmaster.pid" ]; then as_pg "$PGBIN/pg_ctl" -D "$PGDIR" -m fast stop >/dev/null || true; fi

@@ -7,7 +7,7 @@ using Microsoft.Reporting.WinForms;
 namespace brivaVik
 {
     // PLACEHOLDER: being filled in.
-    public class BaseForm : Form
+    public partial class BaseForm : Form
     {
         public bool Add { get; set; }
         public bool Edit { get; set; }
@@ -26,9 +26,6 @@ namespace brivaVik
         protected void ShowInformation(string message) { }
         protected DialogResult ShowQuestion(string message) { return DialogResult.Yes; }
         protected void PreviewReport(LocalReportSourceAndParams reportSource, string reportName) { }
-        protected bool SendSMS(string mobileNos, string body) { return true; }
-        protected bool SendWhatsApp(string mobileNos, string body) { return true; }
-        protected bool SendWhatsApp(string mobileNos, string body, string attachment) { return true; }
         protected void LoadProductsByCategory(long[] categoryIds, UltraGrid grid) { }
         protected void LoadProductCategories(UltraGrid grid) { }
         protected void LoadInventories(long? employeeId, UltraGrid grid) { }

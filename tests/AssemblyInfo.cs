@@ -1,0 +1,4 @@
+using Xunit;
+
+// The tests share one database and Windows Forms state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
