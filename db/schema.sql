@@ -179,6 +179,7 @@ create table brivavik_sales_order_part_header (
   last_status_id integer not null,
   bill_no varchar(50),
   delivery_challan_path text,
+  delivered_on timestamp,
   created_by bigint,
   created_on timestamp not null default now(),
   updated_by bigint,

@@ -243,18 +243,18 @@ namespace SS.Services
         }
 
         /// <summary>
-        /// Per order line: ordered, available (latest stock at the order's inventory less what open parts hold),
+        /// Per order line: ordered, available (latest stock count at the order's inventory less what open parts hold
+        /// and what was delivered since the count),
         /// booked, remaining, and the customer's allotment left (latest allotment less what was booked since).
         /// </summary>
         public static List<brivavik_usp_pending_order_details_Result> GetPendingOrderDetails(long orderId)
         {
             const string sql =
                 "select d.product_id, p.name, d.packing_size_id, ps.packing_size, d.ordered_quantity, " +
-                "coalesce((select s.quantity from brivavik_inventory_stock s where s.inventory_id = h.inventory_id and s.product_id = d.product_id " +
-                "  and s.packing_size_id = d.packing_size_id order by s.stock_date desc limit 1), 0) " +
-                "- coalesce((select sum(pd.quantity) from brivavik_sales_order_part_detail pd join brivavik_sales_order_part_header ph on ph.id = pd.part_id " +
-                "  join brivavik_sales_order_header oh on oh.id = ph.sales_order_id where oh.inventory_id = h.inventory_id and pd.product_id = d.product_id " +
-                "  and pd.packing_size_id = d.packing_size_id and ph.last_status_id = any(@open)), 0), " +
+                "coalesce(st.quantity, 0) - coalesce((select sum(pd.quantity) from brivavik_sales_order_part_detail pd " +
+                "  join brivavik_sales_order_part_header ph on ph.id = pd.part_id join brivavik_sales_order_header oh on oh.id = ph.sales_order_id " +
+                "  where oh.inventory_id = h.inventory_id and pd.product_id = d.product_id and pd.packing_size_id = d.packing_size_id " +
+                "  and (ph.last_status_id = any(@open) or (ph.last_status_id = @delivered and ph.delivered_on >= coalesce(st.created_on, '-infinity')))), 0), " +
                 "coalesce((select sum(pd.quantity) from brivavik_sales_order_part_detail pd join brivavik_sales_order_part_header ph on ph.id = pd.part_id " +
                 "  where ph.sales_order_id = h.id and pd.product_id = d.product_id and pd.packing_size_id = d.packing_size_id and ph.last_status_id = any(@booked)), 0), " +
                 "d.remaining_quantity, " +
@@ -266,6 +266,8 @@ namespace SS.Services
                 "  and a.packing_size_id = d.packing_size_id and a.allotment_date <= current_date order by a.allotment_date desc limit 1), 0) " +
                 "from brivavik_sales_order_detail d join brivavik_sales_order_header h on h.id = d.sales_order_id " +
                 "join evsaro_product_master p on p.id = d.product_id join evsaro_packingsize_master ps on ps.id = d.packing_size_id " +
+                "left join lateral (select s.quantity, s.created_on from brivavik_inventory_stock s where s.inventory_id = h.inventory_id " +
+                "  and s.product_id = d.product_id and s.packing_size_id = d.packing_size_id order by s.stock_date desc limit 1) st on true " +
                 "where h.id = @order order by d.id";
 
             return Db.Query(sql, r => new brivavik_usp_pending_order_details_Result
@@ -279,7 +281,7 @@ namespace SS.Services
                 BookedQuantity = r.GetDecimal(6),
                 RemainingQuantity = r.GetDecimal(7),
                 AllotedQuantity = r.GetDecimal(8)
-            }, "order", orderId, "open", OpenPartStatuses, "booked", BookedPartStatuses);
+            }, "order", orderId, "open", OpenPartStatuses, "delivered", (int)OrderStatus.Delivered, "booked", BookedPartStatuses);
         }
 
         /// <summary>
@@ -711,7 +713,7 @@ namespace SS.Services
                 if (part == null || part.Item2 != OrderStatus.Billed)
                     return false;
 
-                Db.Execute(connection, "update brivavik_sales_order_part_header set delivery_challan_path = @path where id = @part", "path", deliveryChallanPath, "part", partId);
+                Db.Execute(connection, "update brivavik_sales_order_part_header set delivery_challan_path = @path, delivered_on = now() where id = @part", "path", deliveryChallanPath, "part", partId);
                 SetPartStatus(connection, part.Item1, partId, OrderStatus.Delivered, null, userId);
                 CloseOrderWhenDone(connection, part.Item1, userId);
                 return true;
