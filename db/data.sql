@@ -108,3 +108,51 @@ select setval(pg_get_serial_sequence('evsaro_product_master', 'id'), 6);
 select setval(pg_get_serial_sequence('evsaro_packingsize_master', 'id'), 7);
 select setval(pg_get_serial_sequence('evsaro_financial_year_master', 'id'), 2);
 select setval(pg_get_serial_sequence('evsaro_employee_master', 'id'), 5);
+
+-- ===== sample orders, one at each stage (days before today) =====
+-- 1 awaiting approval, 2 on hold, 3 approved, 4 booked: part 1 delivered and part 2 billed,
+-- 5 CNF order part-booked: part 1 waiting for scheduling, 6 approved: part 1 scheduled, 7 delivered, 8 rejected, 9 cancelled
+create temporary table sample_order (id bigint, days int, customer_id bigint, cnf_id bigint, status int);
+insert into sample_order values
+  (1, 0, 1, null, 4), (2, 1, 2, null, 1), (3, 2, 3, null, 2), (4, 6, 1, null, 6), (5, 4, null, 2, 2),
+  (6, 5, 1, null, 2), (7, 20, 3, null, 13), (8, 3, 4, null, 3), (9, 8, 1, null, 14);
+insert into brivavik_sales_order_header (id, order_no, order_date, received_type_id, customer_id, inventory_as_cnf_id, inventory_id,
+  employee_id, transporter_name, delivery_instruction, last_status_id, financial_year_id, created_by, created_on)
+select o.id, 'SO/' || f.name || '/' || lpad((row_number() over (partition by f.id order by o.id))::text, 5, '0'),
+  current_date - o.days + time '10:30', case when o.customer_id is null then 1 else 0 end, o.customer_id, o.cnf_id,
+  case when o.customer_id = 4 then 2 else 1 end, case when o.customer_id = 1 then 2 when o.customer_id = 3 then 2 end,
+  'Road', 'Unload at gate 2', o.status, f.id, 1, current_date - o.days + time '10:30'
+from sample_order o join evsaro_financial_year_master f on current_date - o.days between f.start_date and f.end_date;
+
+insert into brivavik_sales_order_detail (sales_order_id, product_id, packing_size_id, ordered_quantity, remaining_quantity) values
+  (1, 1, 1, 20, 20), (1, 5, 7, 5, 5), (2, 2, 3, 15, 15), (3, 3, 4, 10, 10), (4, 1, 1, 40, 0), (4, 2, 3, 10, 0),
+  (5, 1, 2, 100, 60), (6, 4, 5, 12, 4), (7, 3, 4, 8, 0), (8, 1, 1, 30, 30), (9, 2, 3, 5, 5);
+
+insert into brivavik_sales_order_part_header (id, sales_order_id, part_no, expected_delivery_date, scheduled_delivery_date,
+  last_status_id, bill_no, delivered_on, created_by, created_on) values
+  (1, 4, 1, current_date - 3, current_date - 3, 13, 'INV/0101', current_date - 5 + time '15:00', 1, current_date - 5 + time '11:00'),
+  (2, 4, 2, current_date + 1, current_date + 1, 10, 'INV/0102', null, 1, current_date - 4 + time '11:00'),
+  (3, 5, 1, current_date + 2, null, 6, null, null, 1, current_date - 1 + time '12:00'),
+  (4, 6, 1, current_date + 1, current_date + 2, 8, null, null, 1, current_date - 2 + time '12:00'),
+  (5, 7, 1, current_date - 15, current_date - 15, 13, 'INV/0090', current_date - 18 + time '15:00', 1, current_date - 18 + time '11:00');
+insert into brivavik_sales_order_part_detail (part_id, product_id, packing_size_id, booked_quantity, quantity) values
+  (1, 1, 1, 40, 40), (2, 2, 3, 10, 10), (3, 1, 2, 40, 40), (4, 4, 5, 8, 8), (5, 3, 4, 8, 8);
+
+-- the history the stages above leave
+insert into brivavik_sales_order_status_history (sales_order_id, part_id, status_id, comment, created_by, created_on)
+select o.id, null, s, null, 1, current_date - o.days + time '10:30' + (n || ' hours')::interval
+from sample_order o, unnest(case o.id
+  when 1 then array[4] when 2 then array[1] when 3 then array[4, 2] when 4 then array[4, 2]
+  when 5 then array[4, 2] when 6 then array[4, 2] when 7 then array[4, 2] when 8 then array[4, 3] when 9 then array[1, 14] end)
+  with ordinality h(s, n);
+insert into brivavik_sales_order_status_history (sales_order_id, part_id, status_id, comment, created_by, created_on)
+select p.sales_order_id, p.id, s, case when s = 8 then 'Vehicle not available on the expected date' end, 1, p.created_on + (n || ' hours')::interval
+from brivavik_sales_order_part_header p, unnest(case p.id
+  when 1 then array[6, 7, 10, 13] when 2 then array[6, 7, 10] when 3 then array[6] when 4 then array[6, 8] when 5 then array[6, 7, 10, 13] end)
+  with ordinality h(s, n);
+insert into brivavik_sales_order_status_history (sales_order_id, part_id, status_id, created_by, created_on) values
+  (4, null, 6, 1, current_date - 4 + time '12:00'), (7, null, 6, 1, current_date - 18 + time '12:00'), (7, null, 13, 1, current_date - 18 + time '15:00');
+drop table sample_order;
+
+select setval(pg_get_serial_sequence('brivavik_sales_order_header', 'id'), 9);
+select setval(pg_get_serial_sequence('brivavik_sales_order_part_header', 'id'), 5);
