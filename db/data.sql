@@ -35,16 +35,17 @@ insert into evsaro_financial_year_master (id, name, start_date, end_date)
 select 2, to_char(s, 'YYYY') || '-' || to_char(s + interval '1 year', 'YY'), s::date, (s + interval '1 year' - interval '1 day')::date
 from (select date_trunc('year', current_date - interval '15 months') + interval '3 months' as s) y;
 
--- employees: 1 the office administrator, 2-4 field executives (3 and 4 report to 2), 5 a customer transporter
+-- employees: 1 the office administrator (type 2, office), 2-4 and 6 field executives (3 reports to 2), 5 a customer transporter
 insert into evsaro_employee_master (id, name, mobile_no, employee_type_id, inventory_id, reporting_to, access_type) values
-  (1, 'Office Administrator', '9830000100', 1, 1, null, 1),
+  (1, 'Office Administrator', '9830000100', 2, 1, null, 1),
   (2, 'Amit Das', '9830000101', 1, 1, null, 0),
   (3, 'Rina Paul', '9830000102', 1, 1, 2, 0),
   (4, 'Sourav Roy', '9832000103', 1, 2, null, 0),
-  (5, 'Bapi Transport', '9830000105', 3, 1, null, 0);
+  (5, 'Bapi Transport', '9830000105', 3, 1, null, 0),
+  (6, 'Tapas Mondal', '9830000106', 1, 1, null, 0);
 
 insert into evsaro_customer_executive (customer_id, employee_id) values
-  (1, 2), (1, 5), (2, 3), (3, 2), (4, 4);
+  (1, 2), (1, 5), (2, 3), (2, 6), (3, 2), (4, 4);
 
 insert into evsaro_user_master (employee_id, user_name, password) values (1, 'admin', 'admin'), (2, 'amit', 'amit123');
 
@@ -107,7 +108,7 @@ select setval(pg_get_serial_sequence('evsaro_product_category_master', 'id'), 4)
 select setval(pg_get_serial_sequence('evsaro_product_master', 'id'), 6);
 select setval(pg_get_serial_sequence('evsaro_packingsize_master', 'id'), 7);
 select setval(pg_get_serial_sequence('evsaro_financial_year_master', 'id'), 2);
-select setval(pg_get_serial_sequence('evsaro_employee_master', 'id'), 5);
+select setval(pg_get_serial_sequence('evsaro_employee_master', 'id'), 6);
 
 -- ===== sample orders, one at each stage (days before today) =====
 -- 1 awaiting approval, 2 on hold, 3 approved, 4 booked: part 1 delivered and part 2 billed,

@@ -230,7 +230,7 @@ namespace brivaVik.Tests
 
             // an executive without full access sees itself and those reporting to it
             Assert.Equal(new[] { "Amit Das", "Rina Paul" }, EmployeeService.GetAllActiveByEmployeeAndInventory(Depot, 1, 0, 1, 2).Select(r => r.Name));
-            Assert.Equal(3, EmployeeService.GetAllActiveByEmployeeAndInventory(Depot, 1, 1, 1, 1).Count);
+            Assert.Equal(3, EmployeeService.GetAllActiveByEmployeeAndInventory(Depot, 1, 1, 2, 1).Count);
             Assert.Equal(new[] { "Ghosh Fertilisers", "Sen Agro Traders" }, CustomerService.GetAllActiveByEmployeesAndInventory(Depot, 1, new long[] { 2 }).Select(r => r.Name));
             Assert.Contains(EmployeeService.GetAllActiveByCustomer(1), r => r.Type == 3);
 
