@@ -14,8 +14,6 @@ insert into evsaro_customer_master (id, name, mobile_no, can_hold_order, last_on
   (3, 'Ghosh Fertilisers', '9830000003', false, null, null, 1),
   (4, 'Hill Agro Stores', '9832000004', false, null, 3, 2),
   (5, 'Steel City Agencies', '9734000005', false, null, 4, 3);
-insert into evsaro_customer_hold_history (customer_id, can_hold_order, reason, created_by, created_on) values
-  (2, true, 'Dues above 150 days', 1, now() - interval '10 days');
 
 insert into evsaro_product_category_master (id, name) values (1, 'Fertilisers'), (2, 'Pesticides'), (3, 'Seeds');
 insert into evsaro_product_category_master (id, name, is_active) values (4, 'Discontinued Lines', false);

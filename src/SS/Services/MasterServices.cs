@@ -125,6 +125,16 @@ namespace SS.Services
             return Db.Query(Select + "where c.id = @id", Read, "id", id).Find(r => true);
         }
 
+        /// <summary>
+        /// Puts the customer on hold, or takes it off, with the reason; false when there is no such customer.
+        /// </summary>
+        public static bool UpdateHoldStatus(long id, bool canHoldOrder, string lastOnHoldReason)
+        {
+            using (var connection = Db.Open())
+                return Db.Execute(connection, "update evsaro_customer_master set can_hold_order = @hold, last_on_hold_reason = @reason where id = @id",
+                                  "hold", canHoldOrder, "reason", lastOnHoldReason, "id", id) == 1;
+        }
+
         internal static evsaro_customer_master Read(Npgsql.NpgsqlDataReader r)
         {
             return new evsaro_customer_master
