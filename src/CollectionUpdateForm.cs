@@ -1,7 +1,12 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using ExcelDataReader;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SS.Services;
 using SS.ServerData;
@@ -165,10 +170,132 @@ namespace brivaVik
         }
 
 
-        // PLACEHOLDER until the register reader is written.
-        private int GetLastUsedRow(string file) { return 0; }
+        /// <summary>
+        /// The last row of the register's first sheet that holds a value, numbered as in Excel; 0 for
+        /// an empty sheet.
+        /// </summary>
+        private int GetLastUsedRow(string file)
+        {
+            int lastRow = 0;
 
-        private void ReadExcel(bool isWB) { }
+            using (FileStream stream = File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
+            {
+                for (int row = 1; reader.Read(); row++)
+                {
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        if (!string.IsNullOrWhiteSpace(Convert.ToString(reader.GetValue(i))))
+                        {
+                            lastRow = row;
+                            break;
+                        }
+                    }
+                }
+            }
+
+            return lastRow;
+        }
+
+        /// <summary>
+        /// Imports rows uTxtRowStart to uTxtRowEnd of the register. The party, its collection value and
+        /// the date are in columns B, E and A; in the West Bengal register in C, F and B. Each collection
+        /// settles the party's ledger dues and is sent to the party's mobile numbers. A row whose party
+        /// is not on the ledger, or whose value or date can't be read, is left out; those rows and any
+        /// message that does not go are reported together when the import ends.
+        /// </summary>
+        private void ReadExcel(bool isWB)
+        {
+            int PartyColumn = isWB ? 2 : 1;
+            int ValueColumn = isWB ? 5 : 4;
+            int DateColumn = isWB ? 1 : 0;
+
+            // The worker must not touch controls, so the file and the row range are read on the UI thread.
+            string file = null;
+            int rowStart = 0, rowEnd = 0;
+            Invoke((MethodInvoker)delegate
+            {
+                file = uTxtFile.Text;
+                rowStart = Convert.ToInt32(uTxtRowStart.Text);
+                rowEnd = Convert.ToInt32(uTxtRowEnd.Text);
+            });
+
+            List<object[]> rows = new List<object[]>();
+            using (FileStream stream = File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
+            {
+                for (int row = 1; row <= rowEnd && reader.Read(); row++)
+                {
+                    if (row < rowStart) continue;
+
+                    object[] values = new object[Math.Max(reader.FieldCount, ValueColumn + 1)];
+                    for (int i = 0; i < reader.FieldCount; i++)
+                        values[i] = reader.GetValue(i);
+                    rows.Add(values);
+                }
+            }
+
+            List<string> Problems = new List<string>();
+
+            for (int i = 0; i < rows.Count; i++)
+            {
+                object[] values = rows[i];
+                int row = rowStart + i;
+
+                bgWorker.ReportProgress((i + 1) * 100 / rows.Count);
+
+                // A blank line holds no collection.
+                if (values.All(v => string.IsNullOrWhiteSpace(Convert.ToString(v)))) continue;
+
+                string PartyName = Convert.ToString(values[PartyColumn]).Trim();
+                decimal CollectionValue;
+                DateTime? CollectionDate = values[DateColumn] is DateTime ? (DateTime)values[DateColumn] : Common.ConvertToDate(Convert.ToString(values[DateColumn]));
+
+                if (!decimal.TryParse(Convert.ToString(values[ValueColumn], CultureInfo.InvariantCulture), NumberStyles.Number, CultureInfo.InvariantCulture, out CollectionValue))
+                {
+                    Problems.Add(string.Format("Row {0}: collection value \"{1}\" is not a number.", row, values[ValueColumn]));
+                    continue;
+                }
+
+                if (!CollectionDate.HasValue)
+                {
+                    Problems.Add(string.Format("Row {0}: date \"{1}\" is not a date.", row, values[DateColumn]));
+                    continue;
+                }
+
+                long? CustomerID = CollectionService.SaveCollection(PartyName, CollectionValue, CollectionDate.Value);
+                if (!CustomerID.HasValue)
+                {
+                    Problems.Add(string.Format("Row {0}: no party \"{1}\" on the ledger.", row, PartyName));
+                    continue;
+                }
+
+                evsaro_customer_master cus = CustomerService.GetById(CustomerID.Value);
+                string CusIncharge = (!string.IsNullOrEmpty(cus.MobileNo) && cus.MobileNo.Length == 10) ? cus.MobileNo : string.Empty;
+                List<string> MobileNoStr = new List<string>();
+                if (!string.IsNullOrEmpty(CusIncharge))
+                    MobileNoStr.Add(CusIncharge);
+
+                List<Executive> innerCustomer = EmployeeService.GetAllActiveByCustomer(cus.ID);
+                string[] EmployeesMobile = innerCustomer.Where(r => (!string.IsNullOrEmpty(r.MobileNo)
+                                                                     &&
+                                                                     r.Type != (int)ExecutiveType.CUSTOMERTRANSPORTER
+                                                                     &&
+                                                                     Convert.ToString(r.MobileNo).Length == 10))
+                                                        .Select(o => o.MobileNo)
+                                                        .Union(MobileNoStr)
+                                                        .ToArray();
+                if (EmployeesMobile.Length > 0)
+                {
+                    string MessageRes = SendMessage(string.Join(",", EmployeesMobile), cus.Name, CollectionValue.ToString("#0.00"), CollectionDate.Value.ToString("dd.MM.yyyy"));
+                    if (MessageRes.Contains("gateway error"))
+                        Problems.Add(string.Format("Row {0}: {1}", row, MessageRes));
+                }
+            }
+
+            if (Problems.Count > 0)
+                throw new Exception(string.Join(" ", Problems));
+        }
 
         #endregion
     }
