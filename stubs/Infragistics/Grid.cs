@@ -242,7 +242,9 @@ namespace Infragistics.Win.UltraWinGrid
             footer.Paint += PaintFooter;
             view.ColumnWidthChanged += (s, e) => footer.Invalidate();
             view.Scroll += (s, e) => footer.Invalidate();
+            view.SizeChanged += (s, e) => ExtendLastColumn();
             view.CellClick += CellClicked;
+            view.HandleCreated += (s, e) => BeginInvoke((Action)view.ClearSelection); // nothing is selected until the user clicks
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -332,8 +334,7 @@ namespace Infragistics.Win.UltraWinGrid
                 dc.Tag = c;
                 view.Columns.Add(dc);
             }
-            if (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && view.Columns.GetLastColumn(DataGridViewElementStates.Visible, DataGridViewElementStates.None) is DataGridViewColumn last)
-                last.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            ExtendLastColumn();
             if (rows.Count > 0) view.Rows.Add(rows.Count);
             for (int i = 0; i < rows.Count; i++)
             {
@@ -345,6 +346,17 @@ namespace Infragistics.Win.UltraWinGrid
             view.ClearSelection();
             footer.Visible = Band?.Summaries.Exists(s => s.InFooter) == true;
             footer.Invalidate();
+        }
+
+        // The last visible column takes the width the others leave.
+        private void ExtendLastColumn()
+        {
+            if (DisplayLayout.AutoFitStyle != AutoFitStyle.ExtendLastColumn) return;
+            var shown = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+            if (shown.Count == 0) return;
+            var last = shown.Last();
+            int rest = view.ClientSize.Width - shown.Take(shown.Count - 1).Sum(c => c.Width) - SystemInformation.VerticalScrollBarWidth - 4;
+            last.Width = Math.Max(((UltraGridColumn)last.Tag).Width > 0 ? ((UltraGridColumn)last.Tag).Width : 100, rest);
         }
 
         private UltraGridBand Band => DisplayLayout.BandsSerializer.Band;
@@ -368,7 +380,7 @@ namespace Infragistics.Win.UltraWinGrid
                 vc.Value = cell.Column.StyleResolved == ColumnStyle.CheckBox ? true.Equals(cell.Value) : cell.Value is DBNull ? null : cell.Value;
                 if (!cell.Appearance.BackColor.IsEmpty) vc.Style.BackColor = cell.Appearance.BackColor;
                 if (!cell.Appearance.ForeColor.IsEmpty) vc.Style.ForeColor = cell.Appearance.ForeColor;
-                if (cell.Column.IsButton && cell.Activation == Activation.Disabled) vc.Style.ForeColor = SystemColors.GrayText;
+                if (cell.Column.IsButton && (cell.Activation == Activation.Disabled || cell.Activation == Activation.NoEdit)) vc.Style.ForeColor = SystemColors.GrayText;
             }
             footer.Invalidate();
         }
