@@ -50,7 +50,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class TextBoxTool : ToolBase
     {
-        internal ToolStripTextBox Box;
+        internal ToolStripLabel Box;
         private string text;
         public TextBoxTool(string key) : base(key) { }
         public string Text { get => text; set { text = value; if (Box != null) Box.Text = value; } }
@@ -146,7 +146,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             area.Controls.Clear();
 
-            var strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
+            var strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, Font = area.Font };
             var menu = new ToolStripDropDownButton(Ribbon.FileMenuButtonCaption ?? "File") { ShowDropDownArrow = true };
             foreach (var tool in Ribbon.ApplicationMenu2010.NavigationMenu.NonInheritedTools.Select(RootOf))
             {
@@ -158,13 +158,14 @@ namespace Infragistics.Win.UltraWinToolbars
                 else
                     menu.DropDownItems.Add(new ToolStripMenuItem(tool.CaptionResolved, tool.SharedPropsInternal.Image, (s, e) => Click(tool)));
             }
+            menu.DropDown.Font = area.Font;
             strip.Items.Add(menu);
             foreach (var instance in Ribbon.QuickAccessToolbar.NonInheritedTools)
             {
                 var tool = RootOf(instance);
                 strip.Items.Add(new ToolStripSeparator());
                 if (tool is TextBoxTool text)
-                    strip.Items.Add(text.Box = new ToolStripTextBox { ReadOnly = true, Text = text.Text, Width = 160 });
+                    strip.Items.Add(text.Box = new ToolStripLabel(text.Text));
                 else if (tool is ComboBoxTool combo)
                 {
                     strip.Items.Add(combo.Box = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 });
@@ -178,10 +179,10 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (var ribbonTab in Ribbon.NonInheritedRibbonTabs)
             {
                 var page = new TabPage(ribbonTab.Caption) { BackColor = area.BackColor };
-                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
                 foreach (var group in ribbonTab.Groups)
                 {
-                    var buttons = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, ImageScalingSize = new Size(32, 32), BackColor = area.BackColor };
+                    var buttons = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, Font = area.Font, ImageScalingSize = new Size(32, 32), BackColor = area.BackColor };
                     foreach (var instance in group.Tools)
                     {
                         var tool = RootOf(instance);
@@ -200,7 +201,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             area.Controls.Add(tabs);
             area.Controls.Add(strip);
-            area.Height = strip.PreferredSize.Height + (tabs.TabPages.Count > 0 ? 112 : 0);
+            area.Height = strip.PreferredSize.Height + (tabs.TabPages.Count > 0 ? 124 : 0);
         }
 
         private ToolBase RootOf(ToolBase instance)
