@@ -233,6 +233,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public UltraStatusBar()
         {
             Panels = new StatusPanelsCollection { Bar = this };
+            Dock = DockStyle.Bottom;
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
         }
         public void BeginInit() { }
