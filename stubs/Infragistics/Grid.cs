@@ -289,6 +289,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!columns.Exists(c => c.Bound && c.Key == p.Name) && (p.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(p.PropertyType)))
                     columns.Add(new UltraGridColumn(p.Name) { Property = p, Header = { VisiblePosition = position++ } });
 
+            foreach (var old in rows) old.View = null;
             rows.Clear();
             if (dataSource != null)
                 foreach (var item in (IEnumerable)ListBindingHelper.GetList(dataSource))
