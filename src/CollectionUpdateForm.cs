@@ -253,7 +253,7 @@ namespace brivaVik
 
                 if (!decimal.TryParse(Convert.ToString(values[ValueColumn], CultureInfo.InvariantCulture), NumberStyles.Number, CultureInfo.InvariantCulture, out CollectionValue))
                 {
-                    Problems.Add(string.Format("Row {0}: collection value \"{1}\" is not a number.", row, values[ValueColumn]));
+                    Problems.Add(string.Format("Row {0}: value \"{1}\" is not a number.", row, values[ValueColumn]));
                     continue;
                 }
 
@@ -266,7 +266,7 @@ namespace brivaVik
                 long? CustomerID = CollectionService.SaveCollection(PartyName, CollectionValue, CollectionDate.Value);
                 if (!CustomerID.HasValue)
                 {
-                    Problems.Add(string.Format("Row {0}: no party \"{1}\" on the ledger.", row, PartyName));
+                    Problems.Add(string.Format("Row {0}: no party \"{1}\".", row, PartyName));
                     continue;
                 }
 

@@ -98,7 +98,7 @@ namespace brivaVik.Tests
 
             string status = Import(Sample("collection-register-rules.xlsx"), false, 15);
 
-            Assert.Equal("Error: Row 12: no party \"Nobody & Sons\" on the ledger. Row 13: collection value \"abc\" is not a number. Row 14: date \"05-Feb\" is not a date.", status);
+            Assert.Equal("Error: Row 12: no party \"Nobody & Sons\". Row 13: value \"abc\" is not a number. Row 14: date \"05-Feb\" is not a date.", status);
             Assert.Equal(new[] { "Dear Sen Agro Traders, we have received your payment of Rs. 1500.00 on 03.02.2025. Thank you.",
                                  "Dear Maa Tara Krishi Kendra, we have received your payment of Rs. 70000.00 on 06.02.2025. Thank you." },
                          servers.Messages().Skip(before).Select(x => (string)x["text"]));
