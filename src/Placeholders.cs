@@ -13,13 +13,6 @@ namespace brivaVik
     public class OnHoldCustomersHistoryForm : BaseForm { }
     public class DailyStockPositionForm : BaseForm { }
     public class ViewerForm : Form { public ReportViewer rdlcReportViewer = new ReportViewer(); }
-    public class OrderSchedulingRescheduleForm : BaseForm { public UltraCalendarCombo uTxtScheduledDeliveryDate; public string Comment { get; set; } }
     public class OrderSchedulingDeclineForm : BaseForm { public UltraOptionSet uOptStatus; public string Comment { get; set; } }
-    public class OrderSchedulingConfirmForm : BaseForm { public UltraCalendarCombo uTxtScheduledDeliveryDate; }
-    public class OrderBookingQuantityForm : BaseForm { public decimal MinValue { get; set; } public decimal MaxValue { get; set; } public UltraTextEditor uTxtQuantity; }
-    public class OrderBookingExpectedDeliveryDateForm : BaseForm { public UltraCalendarCombo uTxtExpectedDeliveryDate; }
-    public class OrderBillingQuantityForm : BaseForm { public decimal MinValue { get; set; } public decimal MaxValue { get; set; } public UltraTextEditor uTxtQuantity; }
-    public class OrderBillingInfoForm : BaseForm { public UltraOptionSet uOptStatus; public UltraTextEditor uTxtBillNo; }
-    public class DeliveryChallanForm : BaseForm { public UltraTextEditor uTxtDeliveryChallanFile; }
     public class CustomerEditorForm : BaseForm { }
 }
