@@ -13,6 +13,5 @@ namespace brivaVik
     public class OnHoldCustomersHistoryForm : BaseForm { }
     public class DailyStockPositionForm : BaseForm { }
     public class ViewerForm : Form { public ReportViewer rdlcReportViewer = new ReportViewer(); }
-    public class OrderSchedulingDeclineForm : BaseForm { public UltraOptionSet uOptStatus; public string Comment { get; set; } }
     public class CustomerEditorForm : BaseForm { }
 }
