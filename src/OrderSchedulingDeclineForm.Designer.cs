@@ -65,9 +65,9 @@ namespace brivaVik
             // 
             valueListItem1.CheckState = System.Windows.Forms.CheckState.Checked;
             valueListItem1.DataValue = 9;
-            valueListItem1.DisplayText = "Declined";
-            valueListItem2.DataValue = 5;
-            valueListItem2.DisplayText = "No Stock";
+            valueListItem1.DisplayText = "Decline (back to the order)";
+            valueListItem2.DataValue = 14;
+            valueListItem2.DisplayText = "Cancel";
             this.uOptStatus.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             this.uOptStatus.CheckedIndex = 0;
             this.uOptStatus.Items.AddRange(new Infragistics.Win.ValueListItem[] {
@@ -78,7 +78,7 @@ namespace brivaVik
             this.uOptStatus.Name = "uOptStatus";
             this.uOptStatus.Size = new System.Drawing.Size(330, 17);
             this.uOptStatus.TabIndex = 1;
-            this.uOptStatus.Text = "Declined";
+            this.uOptStatus.Text = "Decline (back to the order)";
             // 
             // ultraLabel2
             // 

@@ -25,7 +25,8 @@ namespace brivaVik
 
         #region Control Events
 
-        // uOptStatus holds the status the part is declined with: 9 declined, 5 no stock.
+        // uOptStatus holds the status the part is declined with: 9 declined (its quantities go back
+        // to the order) or 14 cancelled.
         private void uBtnOk_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.OK;

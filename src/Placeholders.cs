@@ -13,5 +13,4 @@ namespace brivaVik
     public class OnHoldCustomersHistoryForm : BaseForm { }
     public class DailyStockPositionForm : BaseForm { }
     public class ViewerForm : Form { public ReportViewer rdlcReportViewer = new ReportViewer(); }
-    public class CustomerEditorForm : BaseForm { }
 }
