@@ -6,7 +6,6 @@ using Microsoft.Reporting.WinForms;
 namespace brivaVik
 {
     // PLACEHOLDER: each class moves to its own file as it is written.
-    public class LoginForm : Form { }
     public class StockUploadForm : BaseForm { }
     public class AllocationSheetForm : BaseForm { }
     public class OnHoldCustomersForm : BaseForm { }
