@@ -87,6 +87,54 @@ namespace brivaVik.Tests
         }
 
         [Fact]
+        public void OrdersAreRejectedCancelledDeclinedOrEndedThroughTheForms()
+        {
+            var mdi = Ui.SignIn(new Modals(Login("admin", "admin")));
+            long rejected = NewOrder(false), cancelled = NewOrder(false), noStock = NewOrder(true), booked = NewOrder(true);
+            long declined = Book(booked, 10), rescheduled = Book(booked, 20), billed = Book(NewOrder(true), 5);
+            OrderService.ConfirmScheduling(billed, DateTime.Today, 1);
+            OrderService.ConfirmBilling(billed, "B/7002", 1, new List<SS.ServerData.BillOrderDetail> { new SS.ServerData.BillOrderDetail { ProductID = 1, PackingSizeID = 1, DeliverableQuantity = 5, OriginalQuantity = 5 } });
+
+            var manage = Ui.Open<OrderManageViewForm>(mdi, "Manage Orders");
+            Ui.Select(manage, "ugResult", rejected);
+            Ui.Call(manage, "uBtnAdd_Click");
+            Ui.Run(Ui.Child<OrderManageEditorForm>(mdi), "uBtnReject_Click", Box(DialogResult.Yes), Box());
+            Ui.Select(manage, "ugResult", cancelled);
+            Ui.Run(manage, "uBtnEdit_Click", Box(DialogResult.Yes), Box());
+
+            var booking = Ui.Open<OrderBookingViewForm>(mdi, "Order Booking");
+            Ui.Select(booking, "ugResult", noStock);
+            Ui.Run(booking, "uBtnAdd_Click", Step<CustomerOverdueForm>(f => Ui.Call(f, "uBtnProcessOrder_Click")));
+            Ui.Run(Ui.Child<OrderBookingEditorForm>(mdi), "uBtnNoStock_Click", Box());
+
+            var scheduling = Ui.Open<OrderSchedulingViewForm>(mdi, "Order Scheduling");
+            Ui.Select(scheduling, "ugResult", declined);
+            Ui.Call(scheduling, "uBtnAdd_Click");
+            Ui.Run(Ui.Child<OrderSchedulingEditorForm>(mdi), "uBtnDecline_Click", Step<OrderSchedulingDeclineForm>(f => Ui.Call(f, "uBtnOk_Click")), Box());
+            Ui.Select(scheduling, "ugResult", rescheduled);
+            Ui.Call(scheduling, "uBtnAdd_Click");
+            Ui.Run(Ui.Child<OrderSchedulingEditorForm>(mdi), "uBtnReSchedule_Click",
+                   Step<OrderSchedulingRescheduleForm>(f => { f.uTxtScheduledDeliveryDate.Value = DateTime.Today.AddDays(2); Ui.Field<Control>(f, "uTxtComment").Text = "Truck late"; Ui.Call(f, "uBtnOk_Click"); }), Box());
+
+            var billing = Ui.Open<OrderBillingViewForm>(mdi, "Order Billing");
+            Ui.Call(billing, "uBtnReset_Click");
+            Ui.Select(billing, "ugResult", rescheduled);
+            Ui.Call(billing, "uBtnAdd_Click");
+            Ui.Run(Ui.Child<OrderBillingEditorForm>(mdi), "uBtnConfirm_Click", Step<OrderBillingInfoForm>(f => { f.uOptStatus.Value = 11; Ui.Call(f, "uBtnOk_Click"); }), Box());
+
+            var loading = Ui.Open<OrderLoadingViewForm>(mdi, "Order Loading");
+            Ui.Grid(loading, "ugResult").Rows.Single(r => Convert.ToInt64(r.Cells["ID"].Value) == billed).Cells["Check"].Value = true;
+            Ui.Run(loading, "uBtnEdit_Click", Box());
+
+            Assert.Equal(new int?[] { 3, 14, 5 }, new[] { rejected, cancelled, noStock }.Select(id => OrderService.GetById(id).LastStatusID));
+            Assert.Equal(new int?[] { 9, 11, 13 }, new[] { declined, rescheduled, billed }.Select(id => OrderService.GetPartById(id).LastStatusID));
+            Assert.Equal(DateTime.Today.AddDays(2), OrderService.GetPartById(rescheduled).ScheduledDeliveryDate);
+            // The declined part and the part not billed go back to the order.
+            Assert.Equal(40m, OrderService.GetById(booked).brivavik_sales_order_detail.Single().RemainingQuantity);
+            mdi.Close();
+        }
+
+        [Fact]
         public void OnHoldFromOrderBookingPutsTheCustomersNextOrderOnHold()
         {
             var mdi = Ui.SignIn(new Modals(Login("admin", "admin")));
@@ -154,6 +202,21 @@ namespace brivaVik.Tests
             var modals = new Modals(Box(), Box());
             Ui.Run(editor, "uBtnSave_Click", modals);
             return modals.Messages.Last().Split(':').Last();
+        }
+
+        static long NewOrder(bool approved)
+        {
+            var lines = new List<SS.ServerData.ReceiveOrderDetail> { new SS.ServerData.ReceiveOrderDetail { ProductID = 1, PackingSizeID = 1, QuantityUnit = 40 } };
+            long id = OrderService.Save(0, 1, null, 1, DateTime.Now, "", "", 2, SS.ServerData.OrderStatus.AwaitingApproval, 1, lines).ID;
+            if (approved)
+                OrderService.ChanegeStatus(id, 2, 1);
+            return id;
+        }
+
+        static long Book(long orderId, decimal urea)
+        {
+            var lines = new List<SS.ServerData.PendingOrderDetail> { new SS.ServerData.PendingOrderDetail { ProductID = 1, PackingSizeID = 1, CurrentBookedQuantity = urea } };
+            return OrderService.ConfirmBooking(orderId, DateTime.Today, 1, lines).ID;
         }
 
         static DialogResult AskQuantity(OrderBookingQuantityForm form, string text, out List<string> messages)
