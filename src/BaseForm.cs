@@ -199,6 +199,7 @@ namespace brivaVik
             grid.DataBind();
         }
 
+        // Every active inventory: the data layer keeps no inventories per employee.
         protected void LoadInventories(long? employeeId, UltraGrid grid)
         {
             grid.DataSource = InventoryService.GetAllActive().Select(r => new { r.ID, r.Name }).ToList();
