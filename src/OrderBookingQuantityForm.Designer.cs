@@ -67,9 +67,9 @@ namespace brivaVik
             // 
             // uTxtQuantity
             // 
-            this.uTxtQuantity.Location = new System.Drawing.Point(120, 8);
+            this.uTxtQuantity.Location = new System.Drawing.Point(160, 8);
             this.uTxtQuantity.Name = "uTxtQuantity";
-            this.uTxtQuantity.Size = new System.Drawing.Size(160, 23);
+            this.uTxtQuantity.Size = new System.Drawing.Size(125, 23);
             this.uTxtQuantity.TabIndex = 2;
             // 
             // uPanelRightBottom
