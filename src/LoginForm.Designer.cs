@@ -90,6 +90,7 @@ namespace brivaVik
             // 
             this.uTxtPassword.Location = new System.Drawing.Point(90, 37);
             this.uTxtPassword.Name = "uTxtPassword";
+            this.uTxtPassword.PasswordChar = '*';
             this.uTxtPassword.Size = new System.Drawing.Size(210, 23);
             this.uTxtPassword.TabIndex = 4;
             // 

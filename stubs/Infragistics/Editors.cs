@@ -43,6 +43,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
         public bool ReadOnly { get => box.ReadOnly; set => box.ReadOnly = value; }
+        public char PasswordChar { get => box.PasswordChar; set => box.PasswordChar = value; }
         public override string Text { get => box.Text; set => box.Text = value; }
         public object Value { get => box.Text; set => box.Text = Convert.ToString(value); }
         public new bool Focus() => box.Focus();
