@@ -7,11 +7,6 @@ namespace brivaVik
 {
     // PLACEHOLDER: each class moves to its own file as it is written.
     public class LoginForm : Form { }
-    public class StockUploadForm : BaseForm { }
-    public class AllocationSheetForm : BaseForm { }
-    public class OnHoldCustomersForm : BaseForm { }
-    public class OnHoldCustomersHistoryForm : BaseForm { }
-    public class DailyStockPositionForm : BaseForm { }
     public class ViewerForm : Form { public ReportViewer rdlcReportViewer = new ReportViewer(); }
     public class OrderSchedulingRescheduleForm : BaseForm { public UltraCalendarCombo uTxtScheduledDeliveryDate; public string Comment { get; set; } }
     public class OrderSchedulingDeclineForm : BaseForm { public UltraOptionSet uOptStatus; public string Comment { get; set; } }
