@@ -8,7 +8,8 @@ namespace brivaVik
 {
     /// <summary>
     /// Shows the quantities allotted to a customer of the current inventory per product and
-    /// packing size, and saves a new allotted quantity, which counts from today on.
+    /// packing size, and saves a new allotted quantity, which counts from today on; the list
+    /// shows it once saved.
     /// </summary>
     public partial class AllocationSheetForm : BaseForm
     {
@@ -79,7 +80,6 @@ namespace brivaVik
             }
 
             StockService.SaveAllotment((long)uCmbCustomer.Value, (long)uCmbProduct.Value, (long)uCmbPackingSize.Value, Quantity, UserID);
-            ShowInformation("Information saved successfully.");
             uTxtQuantity.Text = "";
             BindGridView();
         }

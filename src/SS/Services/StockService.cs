@@ -59,6 +59,8 @@ namespace SS.Services
     /// </summary>
     public static class StockService
     {
+        private static readonly int[] OpenPartStatuses = { (int)OrderStatus.Booked, (int)OrderStatus.Scheduled, (int)OrderStatus.Rescheduled, (int)OrderStatus.Billed };
+
         /// <summary>
         /// Saves the sheet's rows as the stock of the inventory on the date; a row whose product
         /// and packing size match no master is left out. Returns the number of rows saved.
@@ -123,29 +125,28 @@ namespace SS.Services
 
         /// <summary>
         /// Per product and packing size: the latest stock counted at the inventory on or before the
-        /// date, the quantity booked from that count up to the date, and what is left.
+        /// date, what the parts booked by then hold (as Order Booking counts it: open parts, and
+        /// parts delivered since the count), and what is left available.
         /// </summary>
         public static List<brivavik_usp_daily_stock_position_Result> GetDailyStockPosition(long inventoryId, DateTime date)
         {
             return Db.Query(
-                "select p.name, s.packing_size, k.stock_date, k.quantity, coalesce(b.booked, 0) " +
-                "from (select distinct on (product_id, packing_size_id) product_id, packing_size_id, stock_date, quantity " +
-                "      from brivavik_inventory_stock where inventory_id = @inventory and stock_date <= @date " +
-                "      order by product_id, packing_size_id, stock_date desc) k " +
-                "join evsaro_product_master p on p.id = k.product_id " +
-                "join evsaro_packingsize_master s on s.id = k.packing_size_id " +
-                "left join lateral (select sum(d.booked_quantity) as booked from brivavik_sales_order_part_detail d " +
-                "      join brivavik_sales_order_part_header ph on ph.id = d.part_id " +
-                "      join brivavik_sales_order_header h on h.id = ph.sales_order_id " +
-                "      where h.inventory_id = @inventory and d.product_id = k.product_id and d.packing_size_id = k.packing_size_id " +
-                "      and ph.created_on::date between k.stock_date and @date) b on true " +
+                "select p.name, s.packing_size, k.stock_date, k.quantity, coalesce((select sum(pd.quantity) from brivavik_sales_order_part_detail pd " +
+                "  join brivavik_sales_order_part_header ph on ph.id = pd.part_id join brivavik_sales_order_header oh on oh.id = ph.sales_order_id " +
+                "  where oh.inventory_id = @inventory and pd.product_id = k.product_id and pd.packing_size_id = k.packing_size_id and ph.created_on < @next " +
+                "  and (ph.last_status_id = any(@open) or (ph.last_status_id = @delivered and ph.delivered_on >= k.created_on and ph.delivered_on < @next))), 0) " +
+                "from (select distinct on (product_id, packing_size_id) product_id, packing_size_id, stock_date, quantity, created_on " +
+                "  from brivavik_inventory_stock where inventory_id = @inventory and stock_date <= @date " +
+                "  order by product_id, packing_size_id, stock_date desc) k " +
+                "join evsaro_product_master p on p.id = k.product_id join evsaro_packingsize_master s on s.id = k.packing_size_id " +
                 "order by p.name, s.packing_size",
                 r => new brivavik_usp_daily_stock_position_Result
                 {
                     ProductName = r.GetString(0), PackingSize = r.GetString(1), StockDate = r.GetDateTime(2),
                     StockQuantity = r.GetDecimal(3), BookedQuantity = r.GetDecimal(4), AvailableQuantity = r.GetDecimal(3) - r.GetDecimal(4)
                 },
-                "inventory", inventoryId, "date", date.Date);
+                "inventory", inventoryId, "date", date.Date, "next", date.Date.AddDays(1),
+                "open", OpenPartStatuses, "delivered", (int)OrderStatus.Delivered);
         }
 
         /// <summary>
