@@ -130,7 +130,7 @@ namespace brivaVik
             // 
             this.uTxtEndDate.DateButtons.Add(dateButton2);
             this.uTxtEndDate.Format = "dd/MM/yyyy";
-            this.uTxtEndDate.Location = new System.Drawing.Point(255, 10);
+            this.uTxtEndDate.Location = new System.Drawing.Point(241, 10);
             this.uTxtEndDate.Name = "uTxtEndDate";
             this.uTxtEndDate.NonAutoSizeHeight = 21;
             this.uTxtEndDate.Size = new System.Drawing.Size(97, 21);

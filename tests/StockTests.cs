@@ -24,7 +24,7 @@ namespace brivaVik.Tests
             var main = new MDIForm();
             main.Inventoris = InventoryService.GetAllActive().Where(r => r.ID == Depot).ToList();
             main.mainToolBarManager.Tools["lblLoggedInUser"].Tag = User;
-            return new T { Opener = main, Print = true };
+            return new T { Opener = main };
         }
 
         static object Call(object form, string method, params object[] args) =>
