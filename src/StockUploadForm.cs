@@ -43,7 +43,7 @@ namespace brivaVik
         {
             if (string.IsNullOrEmpty(uTxtFile.Text))
             {
-                MessageBox.Show(this, "Please select your stock sheet", "Warnning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                ShowWarning("Please select your stock sheet");
                 return;
             }
 
