@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule;
@@ -12,26 +11,22 @@ using Xunit;
 
 namespace brivaVik.Tests
 {
-    // Manage Stock, Manage Allocation and the stock and on-hold reports, on the sample data (db/data.sql):
-    // order 3 is an approved order of Ghosh Fertilisers (customer 3) for Potash 50 Kg at the Kolkata Depot.
+    // Manage Stock, Manage Allocation and the stock and on-hold reports, opened from the ribbon on the sample data
+    // (db/data.sql): order 3 is an approved order of Ghosh Fertilisers (customer 3) for Potash 50 Kg at the Kolkata Depot.
     public class StockTests
     {
         const long Depot = 1, User = 1, PotashOrder = 3, Ghosh = 3, Potash = 3, Potash50 = 4;
 
-        // The form as the main window opens it, with the Kolkata Depot chosen and the administrator signed in.
-        static T Open<T>() where T : BaseForm, new()
+        static T Open<T>(string caption) where T : BaseForm
         {
-            var main = new MDIForm();
-            main.Inventoris = InventoryService.GetAllActive().Where(r => r.ID == Depot).ToList();
-            main.mainToolBarManager.Tools["lblLoggedInUser"].Tag = User;
-            return new T { Opener = main };
+            var mdi = Ui.SignIn(new Modals(new Modals.Step(f => f is LoginForm, f =>
+            {
+                Ui.Field<Control>(f, "uTxtUserName").Text = "admin";
+                Ui.Field<Control>(f, "uTxtPassword").Text = "admin";
+                Ui.Call(f, "uBtnLogin_Click");
+            })));
+            return Ui.Open<T>(mdi, caption);
         }
-
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-
-        static T Control<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         static void WaitFor(Func<bool> done)
         {
@@ -51,15 +46,15 @@ namespace brivaVik.Tests
             Assert.Equal(150m, PotashLine().AvailableQuantity);
             try
             {
-                var form = Open<StockUploadForm>();
-                string sheet = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../db/stock-sheet.xlsx"));
-                Control<UltraTextEditor>(form, "uTxtFile").Text = sheet;
-                Call(form, "uBtnSave_Click", null, EventArgs.Empty);
+                var form = Open<StockUploadForm>("Manage Stock");
+                Ui.Field<UltraTextEditor>(form, "uTxtFile").Text = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../db/stock-sheet.xlsx"));
+                Ui.Call(form, "uBtnSave_Click");
 
-                var message = Control<UltraStatusBar>(form, "uStatusBar").Panels["LoaderMessage"];
+                var message = Ui.Field<UltraStatusBar>(form, "uStatusBar").Panels["LoaderMessage"];
                 WaitFor(() => message.Text.EndsWith("saved."));
                 Assert.Equal("3 of 3 rows saved.", message.Text);
                 Assert.Equal(175m, PotashLine().AvailableQuantity);
+                form.MdiParent.Close();
             }
             finally
             {
@@ -71,19 +66,19 @@ namespace brivaVik.Tests
         public void SavedAllotmentShowsInBookingAndInTheList()
         {
             Assert.Equal(40m, PotashLine().AllotedQuantity);
-            var form = Open<AllocationSheetForm>();
-            Call(form, "AllocationSheetForm_Load", form, EventArgs.Empty);
+            var form = Open<AllocationSheetForm>("Manage Allocation");
             try
             {
-                Control<UltraComboEditor>(form, "uCmbCustomer").Value = Ghosh;
-                Control<UltraComboEditor>(form, "uCmbProduct").Value = Potash;
-                Control<UltraComboEditor>(form, "uCmbPackingSize").Value = Potash50;
-                Control<UltraTextEditor>(form, "uTxtQuantity").Text = "55";
-                Call(form, "uBtnSave_Click", null, EventArgs.Empty);
+                Ui.Field<UltraComboEditor>(form, "uCmbCustomer").Value = Ghosh;
+                Ui.Field<UltraComboEditor>(form, "uCmbProduct").Value = Potash;
+                Ui.Field<UltraComboEditor>(form, "uCmbPackingSize").Value = Potash50;
+                Ui.Field<UltraTextEditor>(form, "uTxtQuantity").Text = "55";
+                Ui.Call(form, "uBtnSave_Click");
 
                 Assert.Equal(55m, PotashLine().AllotedQuantity);
-                var row = Control<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ugResult").Rows.Single();
+                var row = Ui.Grid(form, "ugResult").Rows.Single();
                 Assert.Equal(new object[] { "Potash", 55m, DateTime.Today }, new[] { row.Cells["ProductName"].Value, row.Cells["AllotedQuantity"].Value, row.Cells["AllotmentDate"].Value });
+                form.MdiParent.Close();
             }
             finally
             {
@@ -94,29 +89,29 @@ namespace brivaVik.Tests
         // Preview opens the viewer with the report's rows.
         static string Preview(BaseForm form)
         {
-            Call(form, "uBtnPreview_Click", null, EventArgs.Empty);
+            Ui.Call(form, "uBtnPreview_Click");
             var viewer = Application.OpenForms.OfType<ViewerForm>().Last();
             string text = viewer.rdlcReportViewer.Text;
-            viewer.Close();
+            form.MdiParent.Close();
             return text;
         }
 
         [Fact]
         public void ReportsPreviewTheirRows()
         {
-            var stock = Open<DailyStockPositionForm>();
-            Control<UltraCalendarCombo>(stock, "uTxtDate").Value = DateTime.Today;
+            var stock = Open<DailyStockPositionForm>("Daily Stock Position");
+            Ui.Field<UltraCalendarCombo>(stock, "uTxtDate").Value = DateTime.Today;
             string position = Preview(stock);
             Assert.Contains("Date: " + DateTime.Today.ToString("dd/MM/yyyy"), position);
             // a rescheduled part of order 6 holds 8 Ltr
             Assert.Matches(@"Chlorpyrifos\s*\| 1 Ltr\s*\| [\d/]+\s*\| 60\.000\s*\| 8\.000\s*\| 52\.000", position);
 
-            Assert.Matches(@"Maa Tara Krishi Kendra\s*\| 9830000002\s*\| Dues above 150 days", Preview(Open<OnHoldCustomersForm>()));
+            Assert.Matches(@"Maa Tara Krishi Kendra\s*\| 9830000002\s*\| Dues above 150 days", Preview(Open<OnHoldCustomersForm>("On-Hold Customers")));
 
             // orders 2 (Maa Tara Krishi Kendra) and 9 (Sen Agro Traders) went On Hold 1 and 8 days ago
-            var history = Open<OnHoldCustomersHistoryForm>();
-            Control<UltraCalendarCombo>(history, "uTxtStartDate").Value = DateTime.Today.AddDays(-10);
-            Control<UltraCalendarCombo>(history, "uTxtEndDate").Value = DateTime.Today.AddDays(-1);
+            var history = Open<OnHoldCustomersHistoryForm>("On-Hold Customers History");
+            Ui.Field<UltraCalendarCombo>(history, "uTxtStartDate").Value = DateTime.Today.AddDays(-10);
+            Ui.Field<UltraCalendarCombo>(history, "uTxtEndDate").Value = DateTime.Today.AddDays(-1);
             string onHold = Preview(history);
             Assert.Contains("(2 row(s))", onHold);
             Assert.Contains("Maa Tara Krishi Kendra", onHold);
