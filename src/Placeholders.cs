@@ -12,7 +12,6 @@ namespace brivaVik
     public class OnHoldCustomersForm : BaseForm { }
     public class OnHoldCustomersHistoryForm : BaseForm { }
     public class DailyStockPositionForm : BaseForm { }
-    public class ViewerForm : Form { public ReportViewer rdlcReportViewer = new ReportViewer(); }
     public class OrderSchedulingRescheduleForm : BaseForm { public UltraCalendarCombo uTxtScheduledDeliveryDate; public string Comment { get; set; } }
     public class OrderSchedulingDeclineForm : BaseForm { public UltraOptionSet uOptStatus; public string Comment { get; set; } }
     public class OrderSchedulingConfirmForm : BaseForm { public UltraCalendarCombo uTxtScheduledDeliveryDate; }
