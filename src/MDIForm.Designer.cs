@@ -90,6 +90,9 @@ namespace brivaVik
             Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool41 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Order Dispatch To Receipt");
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool42 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SR-wise Order Breakdown");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool43 = new Infragistics.Win.UltraWinToolbars.ButtonTool("SR-wise Order Breakdown");
+            Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
             this.mainToolBarManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this._MDIForm_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this._MDIForm_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
@@ -116,6 +119,7 @@ namespace brivaVik
             buttonTool8,
             buttonTool9,
             buttonTool10,
+            buttonTool42,
             labelTool2,
             buttonTool11});
             this.mainToolBarManager.Ribbon.FileMenuButtonCaption = "Reports";
@@ -219,6 +223,9 @@ namespace brivaVik
             buttonTool41.SharedPropsInternal.AppearancesSmall.Appearance = appearance20;
             buttonTool41.SharedPropsInternal.Caption = "Order Dispatch To Receipt";
             buttonTool41.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageAndText;
+            appearance21.Image = global::brivaVik.Properties.Resources.report_icon_13320;
+            buttonTool43.SharedPropsInternal.AppearancesSmall.Appearance = appearance21;
+            buttonTool43.SharedPropsInternal.Caption = "SR-wise Order Breakdown";
             this.mainToolBarManager.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             buttonTool21,
             buttonTool22,
@@ -244,7 +251,8 @@ namespace brivaVik
             buttonTool38,
             buttonTool39,
             buttonTool40,
-            buttonTool41});
+            buttonTool41,
+            buttonTool43});
             this.mainToolBarManager.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.mainToolBarsManager_ToolClick);
             // 
             // _MDIForm_Toolbars_Dock_Area_Left

@@ -245,6 +245,12 @@ namespace brivaVik
                     AssignPriviledge(_OrderDispatchToReceiptForm, MenuItem);
                     break;
 
+                case "SR-wise Order Breakdown":
+
+                    SRwiseOrderBreakdownForm _SRwiseOrderBreakdownForm = new SRwiseOrderBreakdownForm();
+                    AssignPriviledge(_SRwiseOrderBreakdownForm, MenuItem);
+                    break;
+
                 case "Daily Stock Position":
 
                     DailyStockPositionForm _DailyStockPosition = new DailyStockPositionForm();
