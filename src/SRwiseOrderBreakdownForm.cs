@@ -286,6 +286,7 @@ namespace brivaVik
 
 
             LocalReportSourceAndParams retObj = new LocalReportSourceAndParams();
+            retObj.ReportDataSources = new ReportDataSource[] { new ReportDataSource("dsR1", brivaVikReportingService.GetSRwiseOrderBreakdown(StartDate, EndDate, ShowPackingSize, CustomerIds, ProductIds)) };
             retObj.ReportParameters = paras;
 
             return retObj;
