@@ -249,7 +249,12 @@ namespace Microsoft.Reporting.WinForms
             ScrollBars = ScrollBars.Both, BackColor = Color.White, Font = new Font(FontFamily.GenericMonospace, 9F)
         };
 
-        public ReportViewer() { Controls.Add(page); }
+        public ReportViewer()
+        {
+            Controls.Add(page);
+            // The page opens at its top with nothing selected, also when it takes the focus.
+            page.GotFocus += (sender, e) => page.BeginInvoke((Action)(() => page.Select(0, 0)));
+        }
 
         public LocalReport LocalReport { get; } = new LocalReport();
 
