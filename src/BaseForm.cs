@@ -166,10 +166,8 @@ namespace brivaVik
             form.Text = this.Text;
             form.rdlcReportViewer.LocalReport.ReportEmbeddedResource = ReportEmbeddedResource;
             form.rdlcReportViewer.LocalReport.DataSources.Clear();
-            // A report with parameters only (SR-wise Order Breakdown) has no data sources.
-            if (SourceAndParams.ReportDataSources != null)
-                foreach (ReportDataSource datasource in SourceAndParams.ReportDataSources)
-                    form.rdlcReportViewer.LocalReport.DataSources.Add(datasource);
+            foreach (ReportDataSource datasource in SourceAndParams.ReportDataSources)
+                form.rdlcReportViewer.LocalReport.DataSources.Add(datasource);
             form.rdlcReportViewer.LocalReport.SetParameters(SourceAndParams.ReportParameters);
             form.rdlcReportViewer.RefreshReport();
             form.Show(this);
