@@ -16,7 +16,7 @@ namespace SS.Services
         #region Statuses
 
         // parts holding their stock until delivered
-        private static readonly int[] OpenPartStatuses = { (int)OrderStatus.Booked, (int)OrderStatus.Scheduled, (int)OrderStatus.Rescheduled, (int)OrderStatus.Billed };
+        internal static readonly int[] OpenPartStatuses = { (int)OrderStatus.Booked, (int)OrderStatus.Scheduled, (int)OrderStatus.Rescheduled, (int)OrderStatus.Billed };
         // parts that take their quantity out of the order (and the customer's allotment)
         private static readonly int[] BookedPartStatuses = OpenPartStatuses.Concat(new[] { (int)OrderStatus.Delivered }).ToArray();
         private static readonly int[] ScheduledPartStatuses = { (int)OrderStatus.Scheduled, (int)OrderStatus.Rescheduled };

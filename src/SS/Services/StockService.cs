@@ -59,7 +59,6 @@ namespace SS.Services
     /// </summary>
     public static class StockService
     {
-        private static readonly int[] OpenPartStatuses = { (int)OrderStatus.Booked, (int)OrderStatus.Scheduled, (int)OrderStatus.Rescheduled, (int)OrderStatus.Billed };
 
         /// <summary>
         /// Saves the sheet's rows as the stock of the inventory on the date; a row whose product
@@ -146,7 +145,7 @@ namespace SS.Services
                     StockQuantity = r.GetDecimal(3), BookedQuantity = r.GetDecimal(4), AvailableQuantity = r.GetDecimal(3) - r.GetDecimal(4)
                 },
                 "inventory", inventoryId, "date", date.Date, "next", date.Date.AddDays(1),
-                "open", OpenPartStatuses, "delivered", (int)OrderStatus.Delivered);
+                "open", OrderService.OpenPartStatuses, "delivered", (int)OrderStatus.Delivered);
         }
 
         /// <summary>
