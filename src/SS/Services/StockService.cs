@@ -59,7 +59,6 @@ namespace SS.Services
     /// </summary>
     public static class StockService
     {
-
         /// <summary>
         /// Saves the sheet's rows as the stock of the inventory on the date; a row whose product
         /// and packing size match no master is left out. Returns the number of rows saved.
