@@ -263,7 +263,7 @@ namespace brivaVik
                     continue;
                 }
 
-                long? CustomerID = CollectionService.SaveCollection(PartyName, CollectionValue, CollectionDate.Value);
+                long? CustomerID = FinanceService.SaveCollection(PartyName, CollectionValue, CollectionDate.Value);
                 if (!CustomerID.HasValue)
                 {
                     Problems.Add(string.Format("Row {0}: no party \"{1}\".", row, PartyName));
