@@ -249,7 +249,7 @@ namespace Infragistics.Win.UltraWinStatusBar
             {
                 if (!p.Visible) continue;
                 bool bar = p.Style == PanelStyle.ProgressBar || p.Style == PanelStyle.Progress;
-                int w = bar ? 150 : Math.Max(20, TextRenderer.MeasureText(p.Text ?? "", Font).Width + 8);
+                int w = bar ? 150 : Math.Max(20, TextRenderer.MeasureText(p.Text ?? "", Font, Size.Empty, TextFormatFlags.NoPrefix).Width + 8);
                 var r = new Rectangle(x, 2, w, Height - 5);
                 if (bar)
                 {
@@ -257,7 +257,7 @@ namespace Infragistics.Win.UltraWinStatusBar
                     e.Graphics.FillRectangle(SystemBrushes.Highlight, r.X, r.Y, r.Width * Math.Min(max, Math.Max(0, p.ProgressBarInfo.Value)) / max, r.Height);
                 }
                 else
-                    TextRenderer.DrawText(e.Graphics, p.Text ?? "", Font, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                    TextRenderer.DrawText(e.Graphics, p.Text ?? "", Font, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
                 x += w + 4;
             }
