@@ -138,10 +138,10 @@ namespace brivaVik
         #endregion
 
         private Infragistics.Win.Misc.UltraPanel uPanelBody;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        protected Infragistics.Win.Misc.UltraLabel ultraLabel1;
         public Infragistics.Win.UltraWinSchedule.UltraCalendarCombo uTxtExpectedDeliveryDate;
         private Infragistics.Win.Misc.UltraPanel uPanelRightBottom;
-        private Infragistics.Win.Misc.UltraButton uBtnOk;
+        protected Infragistics.Win.Misc.UltraButton uBtnOk;
         private Infragistics.Win.Misc.UltraButton uBtnClose;
     }
 }

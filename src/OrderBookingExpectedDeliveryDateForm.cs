@@ -27,7 +27,7 @@ namespace brivaVik
             // The caller reads the date from the text.
             if (!Common.ConvertToDate(this.uTxtExpectedDeliveryDate.Text).HasValue)
             {
-                ShowWarning("Please enter the expected delivery date.");
+                ShowWarning("Please enter the " + this.ultraLabel1.Text.ToLower() + ".");
                 return;
             }
             this.DialogResult = DialogResult.OK;

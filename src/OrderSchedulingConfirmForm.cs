@@ -1,39 +1,21 @@
-using SS.Utils;
-using System;
-using System.Windows.Forms;
+using Infragistics.Win.UltraWinSchedule;
 
 namespace brivaVik
 {
-    public partial class OrderSchedulingConfirmForm : BaseForm
+    // The scheduled delivery date is asked as the expected delivery date is: a date the caller reads from the text.
+    public class OrderSchedulingConfirmForm : OrderBookingExpectedDeliveryDateForm
     {
-        #region Constructors
-
         public OrderSchedulingConfirmForm()
         {
-            InitializeComponent();
+            this.Name = "OrderSchedulingConfirmForm";
+            this.Text = "Confirm Scheduling";
+            this.ultraLabel1.Text = "Scheduled Delivery Date";
+            this.uBtnOk.Text = "Confirm";
         }
 
-        #endregion Constructors
-
-        #region Control Events
-
-        private void OrderSchedulingConfirmForm_Load(object sender, EventArgs e)
+        public UltraCalendarCombo uTxtScheduledDeliveryDate
         {
-            this.uTxtScheduledDeliveryDate.Value = DateTime.Today;
+            get { return this.uTxtExpectedDeliveryDate; }
         }
-
-        private void uBtnOk_Click(object sender, EventArgs e)
-        {
-            // The caller reads the date from the text.
-            if (!Common.ConvertToDate(this.uTxtScheduledDeliveryDate.Text).HasValue)
-            {
-                ShowWarning("Please enter the scheduled delivery date.");
-                return;
-            }
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        #endregion Control Events
     }
 }
