@@ -291,8 +291,8 @@ namespace brivaVik
 
             // The order here must match the indexes read in bgWorker_DoWork. A null InventoryID
             // reaches it as 0 through Convert.ToInt64.
-            object[] args = new object[8] { 
-                startDate, endDate, receiveTypeId, statusId, customerIds, inventoryIds, productIds, InventoryID
+            object[] args = new object[9] { 
+                startDate, endDate, receiveTypeId, statusId, customerIds, inventoryIds, productIds, InventoryID, uTxtOrderNo.Text
             };
 
             bgWorker.RunWorkerAsync(args);
@@ -312,7 +312,8 @@ namespace brivaVik
                 (string)args[4], 
                 (string)args[5], 
                 (string)args[6],
-                Convert.ToInt64(args[7])
+                Convert.ToInt64(args[7]),
+                (string)args[8]
             );
         }
         /// <summary>
@@ -355,11 +356,12 @@ namespace brivaVik
             string CustomerIds,
             string CnfIds, 
             string ProductIds,
-            long? InventoryId)
+            long? InventoryId,
+            string OrderNo)
         {
             // Get Data
             var collection = brivaVikReportingService.GetOrderHistoryDetail(
-                StartDate, EndDate, ReceiveTypeId, StatusId, CustomerIds, CnfIds, ProductIds, InventoryId
+                StartDate, EndDate, ReceiveTypeId, StatusId, CustomerIds, CnfIds, ProductIds, InventoryId, OrderNo
             );
             // "dsR1" and "rptParam" must match the dataset and parameter names in the report
             // definition.

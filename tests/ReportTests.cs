@@ -27,8 +27,8 @@ namespace brivaVik.Tests
 
         class DetailForm : OrderHistoryDetailForm
         {
-            public LocalReportSourceAndParams Objects(string customerIds) =>
-                GetReportObjects(DateTime.Today, DateTime.Today, (int)ReceiveType.Customer, (int)OrderStatus.All, customerIds, "", "", Depot);
+            public LocalReportSourceAndParams Objects(string customerIds, string orderNo = "") =>
+                GetReportObjects(DateTime.Today, DateTime.Today, (int)ReceiveType.Customer, (int)OrderStatus.All, customerIds, "", "", Depot, orderNo);
             public void Preview(LocalReportSourceAndParams objects) => PreviewReport(objects);
         }
 
@@ -47,6 +47,9 @@ namespace brivaVik.Tests
                 var objects = form.Objects("3");
                 Assert.Contains((List<brivavik_usp_order_history_detail_Result>)objects.ReportDataSources[0].Value, r => r.OrderNo == order.OrderNo && r.Status == "APPROVED");
                 Assert.Empty((List<brivavik_usp_order_history_detail_Result>)form.Objects("").ReportDataSources[0].Value);
+                NewOrder(3, 1);
+                var typed = (List<brivavik_usp_order_history_detail_Result>)form.Objects("3", " " + order.OrderNo.Substring(3) + " ").ReportDataSources[0].Value;
+                Assert.Equal(order.OrderNo, typed.Single().OrderNo);
 
                 form.Preview(objects);
                 var viewer = Application.OpenForms.OfType<ViewerForm>().Last();

@@ -122,13 +122,13 @@ order by s.dispatched, h.order_no, p.part_no, pr.name",
 
         /// <summary>
         /// Each order of the range (its lines) and each of its parts, of the chosen kind (-1 all, 0 the
-        /// customers, 1 the CNF inventories, 2 orders holding the products) and status (0 all, 15 pending).
+        /// customers, 1 the CNF inventories, 2 orders holding the products) and status (0 all, 15 pending), whose number holds orderNo.
         /// </summary>
-        public static List<brivavik_usp_order_history_detail_Result> GetOrderHistoryDetail(DateTime? startDate, DateTime? endDate, int receiveTypeId, int statusId, string customerIds, string cnfIds, string productIds, long? inventoryId)
+        public static List<brivavik_usp_order_history_detail_Result> GetOrderHistoryDetail(DateTime? startDate, DateTime? endDate, int receiveTypeId, int statusId, string customerIds, string cnfIds, string productIds, long? inventoryId, string orderNo)
         {
             return Db.Query(@"with o as (
   select h.* from brivavik_sales_order_header h
-  where h.order_date::date between @start::date and @end::date and h.inventory_id = @inventory
+  where h.order_date::date between @start::date and @end::date and h.inventory_id = @inventory and h.order_no ilike '%' || @orderNo || '%'
     and (@receiveType = -1 or (@receiveType = 0 and h.customer_id = any(@customers)) or (@receiveType = 1 and h.inventory_as_cnf_id = any(@cnfs))
       or (@receiveType = 2 and exists (select 1 from brivavik_sales_order_detail d where d.sales_order_id = h.id and d.product_id = any(@products))))),
 rows as (
@@ -153,7 +153,7 @@ order by o.order_date, o.order_no, r.part_no",
                                 ProductDetail = r.GetString(5), Quantity = r.GetDecimal(6), Status = Status(r, 7)
                             },
                             "start", startDate, "end", endDate, "inventory", inventoryId, "receiveType", receiveTypeId, "status", statusId,
-                            "customers", Ids(customerIds), "cnfs", Ids(cnfIds), "products", Ids(productIds));
+                            "customers", Ids(customerIds), "cnfs", Ids(cnfIds), "products", Ids(productIds), "orderNo", (orderNo ?? "").Trim());
         }
 
         /// <summary>The statuses an order took (partOrderNo 0, orderOrPartId the order) or a part took.</summary>
