@@ -110,6 +110,9 @@ namespace brivaVik
             EnableByRight("uBtnAdd", Add);
             EnableByRight("uBtnEdit", Edit);
             EnableByRight("uBtnPreview", Print);
+            // A form opened from the ribbon saves by its Add right; an editor opened by another form keeps its Save.
+            if (MdiParent != null && Opener == null)
+                EnableByRight("uBtnSave", Add);
 
             base.OnLoad(e);
         }

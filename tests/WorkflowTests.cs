@@ -31,6 +31,7 @@ namespace brivaVik.Tests
             Assert.True(Ui.Field<Control>(receive, "uBtnEdit").Enabled);
             Assert.False(Ui.Open<OrderBookingViewForm>(mdi, "Order Booking").Add);
             Assert.False(Ui.Field<Control>(mdi.ActiveMdiChild, "uBtnAdd").Enabled);
+            Assert.False(Ui.Field<Control>(Ui.Open<StockUploadForm>(mdi, "Manage Stock"), "uBtnSave").Enabled);
             mdi.Close();
         }
 
