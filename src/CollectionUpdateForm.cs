@@ -32,8 +32,7 @@ namespace brivaVik
 
         private void uTxtFile_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            OpenFileDialog oDialog = new OpenFileDialog();
-
+            using (OpenFileDialog oDialog = new OpenFileDialog())
             // Any result other than Cancel is taken as a chosen file.
             if (oDialog.ShowDialog(this) != DialogResult.Cancel)
             {
@@ -72,7 +71,9 @@ namespace brivaVik
             // because DoWork runs on a pool thread and must not touch controls.
             object[] parameters = new object[] { chkIsWB.Checked };
 
-            // RunWorkerAsync throws InvalidOperationException if the worker is still busy.
+            // Save stays disabled until the worker completes, because RunWorkerAsync throws
+            // InvalidOperationException while the worker is still busy.
+            uBtnSave.Enabled = false;
             bgWorker.RunWorkerAsync(parameters);
         }
 
@@ -95,6 +96,7 @@ namespace brivaVik
 
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            uBtnSave.Enabled = true;
             uStatusBar.Panels["ProgressBarLoader"].ProgressBarInfo.Value = 0;
             uStatusBar.Panels["LoaderMessage"].Text = "";
             uStatusBar.Refresh();

@@ -108,6 +108,24 @@ namespace brivaVik.Tests
         }
 
         [Fact]
+        public void ASecondSaveWhileTheImportRunsIsNotTaken()
+        {
+            int before = servers.Messages().Count;
+            Get<UltraTextEditor>("uTxtFile").Text = Sample("collection-register.xlsx");
+            Get<UltraTextEditor>("uTxtRowStart").Text = "10";
+            Get<UltraTextEditor>("uTxtRowEnd").Text = "11";
+            var save = Get<Infragistics.Win.Misc.UltraButton>("uBtnSave");
+
+            save.PerformClick();
+            save.PerformClick();
+            while (Get<BackgroundWorker>("bgWorker").IsBusy)
+                Application.DoEvents();
+
+            Assert.Equal(2, servers.Messages().Count - before);
+            Assert.True(save.Enabled);
+        }
+
+        [Fact]
         public void WithTheGatewayDownEachRowShowsTheGatewayError()
         {
             servers.Set("MESSAGE_GATEWAY_URL", "http://127.0.0.1:" + MessageServers.FreePort() + "/");
