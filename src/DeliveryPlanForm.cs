@@ -36,7 +36,7 @@ namespace brivaVik
         private void bgWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             object[] myArg = (object[])e.Argument;
-            e.Result = GetReportObjects((long)myArg[0], Convert.ToDateTime(myArg[1]),Convert.ToDateTime(myArg[2]));
+            e.Result = GetReportObjects((long)myArg[0], (DateTime?)myArg[1],(DateTime?)myArg[2]);
         }
 
         private void bgWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

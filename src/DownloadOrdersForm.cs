@@ -48,9 +48,8 @@ namespace brivaVik
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             object[] args = (e.Argument as object[]);
-            // Convert.ToDateTime turns a null date into DateTime.MinValue, so a blank or
-            // unreadable date reaches the service as MinValue, not null.
-            e.Result = GetDownlodObjects(Convert.ToDateTime(args[0]), Convert.ToDateTime(args[1]));
+            // A blank or unreadable date reaches the service as null, not as a year-one date.
+            e.Result = GetDownlodObjects((DateTime?)args[0], (DateTime?)args[1]);
         }
 
         /// <summary>
@@ -115,7 +114,9 @@ namespace brivaVik
 
                                 foreach (var prop in props)
                                 {
-                                    vals.Add(prop.GetValue(obj));
+                                    // A value holding a comma, quote or line break is quoted, its quotes doubled.
+                                    string val = Convert.ToString(prop.GetValue(obj));
+                                    vals.Add(val.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? val : "\"" + val.Replace("\"", "\"\"") + "\"");
                                 }
 
                                 sr.WriteLine(string.Join(",", vals.ToArray()));

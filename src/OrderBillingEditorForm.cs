@@ -85,13 +85,13 @@ namespace brivaVik
             // quantity differs from the original.
             if (e.Row.Cells.Exists("Action") && (decimal)e.Row.Cells["OriginalQuantity"].Value != (decimal)e.Row.Cells["DeliverableQuantity"].Value)
             {
-                e.Row.Cells["Action"].Column.CellButtonAppearance.Image = Properties.Resources.undo;
+                e.Row.Cells["Action"].ButtonAppearance.Image = Properties.Resources.undo;
                 e.Row.Cells["Action"].Value = "Reset";
                 e.Row.Refresh();
             }
             else if (e.Row.Cells.Exists("Action") && (decimal)e.Row.Cells["OriginalQuantity"].Value == (decimal)e.Row.Cells["DeliverableQuantity"].Value)
             {
-                e.Row.Cells["Action"].Column.CellButtonAppearance.Image = Properties.Resources.Edit;
+                e.Row.Cells["Action"].ButtonAppearance.Image = Properties.Resources.Edit;
                 e.Row.Cells["Action"].Value = "Change";
                 e.Row.Refresh();
 
@@ -131,6 +131,7 @@ namespace brivaVik
                                 BindGridView();
                             }
                         }
+                        orderbillingquantityform.Dispose();
                     }
                     else if (Convert.ToString(row.Cells["Action"].Value) == "Reset")
                     {
@@ -205,6 +206,7 @@ namespace brivaVik
                         break;
                 }
             }
+            orderbillinginfoform.Dispose();
 
 
 

@@ -71,7 +71,7 @@ namespace brivaVik
             // and "Decline" must match those checks exactly.
             if (e.Row.Cells.Exists("BookOrCancel") && (decimal)e.Row.Cells["CurrentBookedQuantity"].Value <= 0)
             {
-                e.Row.Cells["BookOrCancel"].Column.CellButtonAppearance.Image = Properties.Resources.tick_circle;
+                e.Row.Cells["BookOrCancel"].ButtonAppearance.Image = Properties.Resources.tick_circle;
                 e.Row.Cells["BookOrCancel"].Value = "Book Now";
                 // Lines with no available stock get a button that cannot be pressed, so they
                 // cannot be booked.
@@ -80,7 +80,7 @@ namespace brivaVik
 
             if (e.Row.Cells.Exists("BookOrCancel") && (decimal)e.Row.Cells["CurrentBookedQuantity"].Value > 0)
             {
-                e.Row.Cells["BookOrCancel"].Column.CellButtonAppearance.Image = Properties.Resources.Reject;
+                e.Row.Cells["BookOrCancel"].ButtonAppearance.Image = Properties.Resources.Reject;
                 e.Row.Cells["BookOrCancel"].Value = "Decline";
             }
         }

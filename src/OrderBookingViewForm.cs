@@ -195,7 +195,7 @@ namespace brivaVik
         {
             // Reset makes the date range today only.
             this.uTxtEndDate.Value = this.uTxtStartDate.Value = DateTime.Now;
-            this.uCmbProduct.Value = this.uCmbCustomer.Value = this.uCmbInventory.Value = 0;
+            this.uCmbProduct.Value = this.uCmbCategory.Value = this.uCmbCustomer.Value = this.uCmbInventory.Value = 0;
             // -1 is the "All" option; its ValueChanged handler hides both the customer and
             // inventory panels.
             this.uOptReceiveType.Value = -1;

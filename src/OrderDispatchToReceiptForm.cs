@@ -89,8 +89,8 @@ namespace brivaVik
             // handler. Exceptions thrown here reach RunWorkerCompleted as e.Error.
             e.Result = this.GetReportObjects(
                 (long)workerParams[0],
-                Convert.ToDateTime(workerParams[1]),
-                Convert.ToDateTime(workerParams[2]),
+                (DateTime?)workerParams[1],
+                (DateTime?)workerParams[2],
                 (long?)workerParams[3]);
         }
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -129,8 +129,8 @@ namespace brivaVik
             var dataSources = new ReportDataSource("dsR1", data);
 
             IList<ReportParameter> reportParams = new List<ReportParameter>();
-            // This produces text like "DateRange: dd/MM/yyyy-dd/MM/yyyy". Convert.ToDateTime in
-            // DoWork never yields null, so .Value is always present here.
+            // This produces text like "DateRange: dd/MM/yyyy-dd/MM/yyyy". A date left null in
+            // DoWork makes .Value throw here, which fails the preview with that error.
             reportParams.Add(new ReportParameter("rptParam", string.Format("DateRange: {0}-{1}",
                                                                 StartDate.Value.ToString("dd/MM/yyyy"),
                                                                 EndDate.Value.ToString("dd/MM/yyyy"))));

@@ -137,13 +137,13 @@ namespace brivaVik
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
-            }
 
-            // Bind Customers
-            BindCustomers();
+                // Bind Customers
+                BindCustomers();
+            }
         }
         /// <summary>
-        /// Runs on every click in the incharge grid, not only on the checkbox cell. The customer
+        /// Runs when a checkbox in the incharge grid is flipped. The customer
         /// list is rebuilt from the incharges that are checked, and then all of its customers are
         /// ticked. Each Check cell must hold a bool, or the cast throws.
         /// </summary>
@@ -213,10 +213,10 @@ namespace brivaVik
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
-            }
 
-            // Bind Products
-            BindProducts();
+                // Bind Products
+                BindProducts();
+            }
         }
         private void BindProducts()
         {
@@ -260,8 +260,7 @@ namespace brivaVik
             pictureBoxLoader.Refresh();
             lblLoaderMsg.Refresh();
 
-            // A date that fails to convert becomes DateTime.MinValue in DoWork, because
-            // Convert.ToDateTime(null) returns it.
+            // A date that fails to convert stays null, and the report header then fails on it.
             DateTime? startDate = Common.ConvertToDate(uTxtStartDate.Text);
             DateTime? endDate = Common.ConvertToDate(uTxtEndDate.Text);
             int receiveTypeId = (int)uOptReceiveType.Value;
@@ -305,8 +304,8 @@ namespace brivaVik
             object[] args = e.Argument as object[];
 
             e.Result = GetReportObjects(
-                Convert.ToDateTime(args[0]), 
-                Convert.ToDateTime(args[1]), 
+                (DateTime?)args[0], 
+                (DateTime?)args[1], 
                 (int)args[2], 
                 (int)args[3], 
                 (string)args[4], 
@@ -369,8 +368,8 @@ namespace brivaVik
 
             // Report Parameters
             IList<ReportParameter> parameters = new List<ReportParameter>();
-            // StartDate and EndDate always have values here, because DoWork passes non-nullable
-            // dates.
+            // .Value throws when DoWork passes a null date, which fails the preview with that
+            // error.
             parameters.Add(new ReportParameter("rptParam", string.Format("Date Range: {0}-{1}", StartDate.Value.ToString("dd/MM/yyyy"), EndDate.Value.ToString("dd/MM/yyyy"))));
 
             LocalReportSourceAndParams SourceAndParams = new LocalReportSourceAndParams();

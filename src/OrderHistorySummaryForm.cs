@@ -111,10 +111,9 @@ namespace brivaVik
                 {
                     e.Cell.SetValue(true, true);
                 }
+                // The customer list is rebuilt when an incharge's checkbox changes.
+                BindCustomers();
             }
-            // The customer list is rebuilt after every click in this grid, even when no checkbox
-            // changed.
-            BindCustomers();
         }
         private void ugCustomers_ClickCell(object sender, Infragistics.Win.UltraWinGrid.ClickCellEventArgs e)
         {
@@ -167,8 +166,8 @@ namespace brivaVik
             pictureBoxLoader.Refresh();
             lblLoaderMsg.Refresh();
 
-            // ConvertToDate may yield null. DoWork's Convert.ToDateTime turns null into
-            // DateTime.MinValue, so the query and the header then carry that value.
+            // ConvertToDate may yield null. DoWork passes it on as null, and the header then
+            // fails on it.
             DateTime? FromDate = Common.ConvertToDate(uTxtStartDate.Text);
             DateTime? ToDate = Common.ConvertToDate(uTxtEndDate.Text);
             // This requires a selected item. The Load handler sets SelectedIndex to 0 for that
@@ -203,7 +202,7 @@ namespace brivaVik
             object[] Inputs = (object[])e.Argument;
             // Runs on a worker thread, so it reads only the values gathered on the UI thread in
             // uBtnPreview_Click and touches no control.
-            e.Result = GetReportObjects(Convert.ToDateTime(Inputs[0]), Convert.ToDateTime(Inputs[1]), (int)Inputs[2], (string)Inputs[3], (string)Inputs[4]);
+            e.Result = GetReportObjects((DateTime?)Inputs[0], (DateTime?)Inputs[1], (int)Inputs[2], (string)Inputs[3], (string)Inputs[4]);
         }
 
         private void bgWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
@@ -259,8 +258,8 @@ namespace brivaVik
             ReportDataSource ReportDataSource1 = new ReportDataSource("dsR1", ds);
 
             IList<ReportParameter> parameterList = new List<ReportParameter>();
-            // Value is read without a check, which relies on bgWorker_DoWork always passing
-            // non-null dates.
+            // Value is read without a check, so a null date from bgWorker_DoWork fails the
+            // preview with that error.
             parameterList.Add(new ReportParameter("rptParam", string.Format("Date Range: {0}-{1}", StartDate.Value.ToString("dd/MM/yyyy"),
                     EndDate.Value.ToString("dd/MM/yyyy"))));
 

@@ -100,7 +100,7 @@ namespace brivaVik
         {
             var param = (object[])e.Argument;
 
-            var result = GetReportObjects((long)param[0], Convert.ToDateTime(param[1]), Convert.ToDateTime(param[2])
+            var result = GetReportObjects((long)param[0], (DateTime?)param[1], (DateTime?)param[2]
                 , (long?)param[3], (int?)param[4]);
 
             e.Result = result;

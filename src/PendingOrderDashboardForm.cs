@@ -50,9 +50,9 @@ namespace brivaVik
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             object[] obj = (object[])e.Argument;
-            // Runs on the worker thread. A null date from the picker text reaches here as
-            // DateTime.MinValue, so GetReportObjects never sees a null.
-            e.Result = GetReportObjects((long)obj[0], Convert.ToDateTime(obj[1]), Convert.ToDateTime(obj[2]));
+            // Runs on the worker thread. A null date from the picker text stays null, and
+            // GetReportObjects then fails on its .Value.
+            e.Result = GetReportObjects((long)obj[0], (DateTime?)obj[1], (DateTime?)obj[2]);
         }
 
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -76,10 +76,10 @@ namespace brivaVik
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
-            }
 
-            // Runs for any clicked cell, not only the checkbox.
-            BindProducts();
+                // Runs when the checkbox is flipped, not for the other cells.
+                BindProducts();
+            }
         }
 
         // Executives considered all
@@ -103,16 +103,16 @@ namespace brivaVik
         {
             if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
             {
-                // Same flip as ugCategories_ClickCell; customers are rebound after any click.
+                // Same flip as ugCategories_ClickCell; customers are rebound after the flip.
                 bool isChecked = (bool)e.Cell.Value;
 
                 if (isChecked)
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
-            }
 
-            BindCustomers();
+                BindCustomers();
+            }
         }
 
         // Specific Customer cosidered-which are checked
@@ -220,9 +220,8 @@ namespace brivaVik
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             object[] arguments = (object[])e.Argument;
-            // A date that did not parse arrives as null, and Convert.ToDateTime turns null into
-            // DateTime.MinValue.
-            e.Result = GetReportObjects(Convert.ToDateTime(arguments[0]), Convert.ToDateTime(arguments[1]), (bool)arguments[2], (string)arguments[3], (string)arguments[4], (string)arguments[5]);
+            // A date that did not parse arrives as null and is passed on as null.
+            e.Result = GetReportObjects((DateTime?)arguments[0], (DateTime?)arguments[1], (bool)arguments[2], (string)arguments[3], (string)arguments[4], (string)arguments[5]);
         }
         //Backgroud Work After Completed work- Report Generation after work
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

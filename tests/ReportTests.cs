@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -133,6 +134,19 @@ namespace brivaVik.Tests
             }
         }
 
+        [Fact]
+        public void AnEmptyDateFailsThePreviewInsteadOfReportingFromTheYearOne()
+        {
+            foreach (var form in new BaseForm[] { new DeliveryPlanForm(), new PendingOrderDashboardForm() })
+                using (form)
+                {
+                    var work = new DoWorkEventArgs(new object[] { Depot, null, Today });
+                    var error = Assert.Throws<TargetInvocationException>(() =>
+                        form.GetType().GetMethod("bgWorker_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, work }));
+                    Assert.IsType<InvalidOperationException>(error.InnerException);
+                }
+        }
+
         class DeliveryForm : DeliveryOrderForm
         {
             public List<string> Rows(string orderNo, int orderDay) =>
@@ -205,23 +219,28 @@ namespace brivaVik.Tests
         {
             var order = NewOrder(5, 1);
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
-            using (var form = new DownloadOrdersForm())
-                Ui.Run(() =>
-                {
-                    Ui.Call(form, "uBtnDownload_Click");
-                    for (DateTime until = DateTime.Now.AddSeconds(30); !File.Exists(file) && DateTime.Now < until; System.Threading.Thread.Sleep(20))
-                        Application.DoEvents();
-                }, new Modals.Step(f => f.GetType().Name == "DialogForm", f =>
-                {
-                    // the save dialog: type the file name and press Save
-                    var dialog = (FileDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-                }));
+            MessageServers.Sql("update evsaro_customer_master set name = 'Steel City Agencies, \"Durgapur\"' where id = 5");
+            try
+            {
+                using (var form = new DownloadOrdersForm())
+                    Ui.Run(() =>
+                    {
+                        Ui.Call(form, "uBtnDownload_Click");
+                        for (DateTime until = DateTime.Now.AddSeconds(30); !File.Exists(file) && DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                            Application.DoEvents();
+                    }, new Modals.Step(f => f.GetType().Name == "DialogForm", f =>
+                    {
+                        // the save dialog: type the file name and press Save
+                        var dialog = (FileDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                    }));
+            }
+            finally { MessageServers.Sql("update evsaro_customer_master set name = 'Steel City Agencies' where id = 5"); }
             var lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Equal("Order No,Date/Time Placed,Customer Name,Product Name,Packing Size,Quantity,Status", lines[0]);
-            Assert.Contains(lines, l => l.StartsWith(order.OrderNo + ",") && l.EndsWith(",Steel City Agencies,Urea,45 Kg,5.000,AWAITING APPROVAL"));
+            Assert.Contains(lines, l => l.StartsWith(order.OrderNo + ",") && l.EndsWith(",\"Steel City Agencies, \"\"Durgapur\"\"\",Urea,45 Kg,5.000,AWAITING APPROVAL"));
         }
     }
 }

@@ -174,6 +174,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; }
         public UltraGridRow Row { get; }
         public Infragistics.Win.Appearance Appearance { get; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ButtonAppearance { get; } = new Infragistics.Win.Appearance();
         public Activation Activation { get; set; }
     }
 
